@@ -123,16 +123,16 @@ namespace ClRndStrGen
 			csRnd.Initialize();
 			
 			// N行生成し txtResult に表示する --- generate
-			var al = new System.Collections.Generic.List<string>();
+			var lines = new System.Collections.Generic.List<string>();
 			// numLineCount runs from 1 to 1000, so at least one line is always produced.
 			for (int i = 0; i < this.numLineCount.Value; ++i) {
 				// numCharCount has a minimum of 4, so the cast to uint never sees a negative
 				// value.
-				al.Add(csRnd.generate((uint)(this.numCharCount.Value)));
+				lines.Add(csRnd.generate((uint)(this.numCharCount.Value)));
 			}
 			// Setting Lines replaces all text, which also drops any earlier colouring; that is why
 			// colouring is applied again afterwards.
-			this.txtResult.Lines = al.ToArray();
+			this.txtResult.Lines = lines.ToArray();
 			
 			// 生成文字列を着色する
 			if (this.checkColor.Checked) {
